@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using WpfApplication4;
 using Xunit;
 
 namespace WpfApplication4.Tests
